@@ -59,6 +59,25 @@ namespace BachelorPad
     }
 
 
+    /// <summary>
+    /// The reading of a SmartThing; dataType tells which field holds it.
+    /// </summary>
+    class SmartValue
+    {
+        public DataTypes dataType;
+        public Boolean valBoolean;
+        public byte valByte;
+        public int valInt;
+        public float valFloat;
+        public String valString;
+        public Boolean[] valBooleanArray;
+        public byte[] valByteArray;
+        public int[] valIntArray;
+        public float[] valFloatArray;
+        public String[] valStringArray;
+    }
+
+
     class SmartAction
     {
         public int id;
